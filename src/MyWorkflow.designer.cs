@@ -1,0 +1,11 @@
+namespace MIBERA
+{
+    public partial class MyWorkflow
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        private void InitializeComponent()
+        {
+            this.Name = "MyWorkflow";
+        }
+    }
+}
